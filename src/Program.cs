@@ -27,6 +27,8 @@ namespace GARTEVIO.LicenseManager
             // message loop.
             splash.SetApartmentState(ApartmentState.STA);
             splash.Start();
+            // Wait until the splash form exists and has its window, before the main form is created.
+            while (frmSplash == null || !frmSplash.IsHandleCreated) Thread.Sleep(10);
             //Start main form
             Main mainForm = new Main();
             mainForm.Load += FrmMain_Load;
@@ -43,7 +45,6 @@ namespace GARTEVIO.LicenseManager
             // The splash form belongs to its own thread, so Close is marshalled there through
             // Invoke; closing it ends that thread's message loop.
             frmSplash.Invoke(new Action(frmSplash.Close));
-            frmSplash.Dispose();
             frmSplash = null;
         }
     }
